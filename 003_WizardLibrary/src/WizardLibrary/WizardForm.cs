@@ -178,7 +178,7 @@ namespace WizardLibrary
         /// <summary>
         /// This event is fired when the wizard is closing; a handler may cancel the closing.
         /// </summary>
-        public event CancelEventHandler CancelButtonClicked = null;
+        public event System.ComponentModel.CancelEventHandler CancelButtonClicked = null;
 
         /// <summary>   
         ///  Closes the wizard when the cancel button is clicked.
@@ -399,6 +399,7 @@ namespace WizardLibrary
                 {
                     page.Location = pageLocation;
                     page.Size = pageSize;
+                    page.OnResize();
                 }
             }
         }
@@ -1412,6 +1413,12 @@ namespace WizardLibrary
             this.SetPage(index, page);
             this.cachedDisplayRect = Rectangle.Empty;
             this.UpdatePageSelection(false);
+        }
+
+        // Called by a page whose ImageIndex or ImageKey changed
+        internal void Page_ImageListChanged(WizardPage page)
+        {
+            this.UpdatePage(page);
         }
 
         protected override void OnFormClosing(FormClosingEventArgs e)

@@ -13,4 +13,16 @@ namespace WizardLibrary
     /// Represents the method that will handle a cancelable event.
     /// </summary>
     public delegate void CancelEventHandler(ref bool Cancel);
+    /// <summary>
+    /// Represents the method that will handle the DeactivatePage event of a WizardPage.
+    /// </summary>
+    public delegate void DeactivateWizardPageHandler(WizardPage Page, ref bool Cancel);
+    /// <summary>
+    /// Represents the method that will handle the Shown event of a WizardPage.
+    /// </summary>
+    public delegate void WizardPageShownHandler(WizardPage Page);
+    /// <summary>
+    /// Represents the method that will handle the Resize event of a WizardPage.
+    /// </summary>
+    public delegate void WizardPageResizeHandler(WizardPage Page);
 }

@@ -15,8 +15,6 @@ using NPOI.XSSF.UserModel;
 using NPOI.HSSF.UserModel;
 using NPOI.SS.UserModel;
 using ActivManFunctions;
-using SystemExtensions;
-using ActivManResources.Properties;
 using System.DirectoryServices;
 using System.Drawing;
 using System.Security.Cryptography;
@@ -24,10 +22,8 @@ using ActiveDirectoryLibrary;
 using System.Runtime.InteropServices;
 using Microsoft.Win32.Security;
 using System.Reflection;
-using Logger;
 using ImportData;
 using System.Management;
-using XMLBreeze.Utility;
 using System.ComponentModel;
 
 namespace ActivManResources
