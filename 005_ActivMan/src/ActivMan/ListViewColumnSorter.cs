@@ -18,6 +18,19 @@ namespace ActivMan
             /// </summary>
             private SortOrder order;
             private CaseInsensitiveComparer objectCompare;
+            public ListViewColumnSorter()
+            {
+                objectCompare = new CaseInsensitiveComparer();
+            }
+            public int Compare(object x, object y)
+            {
+                int result = objectCompare.Compare(((ListViewItem)x).SubItems[sortColumn].Text, ((ListViewItem)y).SubItems[sortColumn].Text);
+                if (order == SortOrder.Ascending)
+                    return result;
+                if (order == SortOrder.Descending)
+                    return -result;
+                return 0;
+            }
             public int SortColumn
             {
                 set

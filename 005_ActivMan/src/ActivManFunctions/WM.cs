@@ -14,6 +14,7 @@ using System.Management;
 using System.Windows.Forms;
 using System.Collections.Generic;
 using Microsoft.Win32;
+using ActiveDirectoryLibrary;
 
 /// <summary>
 /// In System.Management, credentials go into ConnectionOptions, and a ManagementScope joins a
@@ -410,6 +411,9 @@ namespace ActivManFunctions {
     /// </summary>
     public class YearGroups : RegGroups {
 		public List<string> GroupNames;
+	}
+
+	public class TeachersOfStudentGroups : RegGroups {
 	}
 }
 

@@ -1143,6 +1143,8 @@ namespace ActivManFunctions
 
 namespace CodeProject.Win32
 {
+    public delegate void MessageEventHandler(object sender, System.Windows.Forms.Message m);
+
     #region NativeWindowWithMessages
     /// <summary>
     /// NativeWindow with Message receiving capabilities
@@ -1157,6 +1159,13 @@ namespace CodeProject.Win32
         public event MessageEventHandler ProcessMessage;
 
         #endregion
+
+        protected override void WndProc(ref System.Windows.Forms.Message m)
+        {
+            if (ProcessMessage != null)
+                ProcessMessage(this, m);
+            base.WndProc(ref m);
+        }
     }
     #endregion
 }
