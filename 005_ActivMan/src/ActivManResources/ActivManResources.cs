@@ -135,6 +135,67 @@ namespace ActivManResources
         #region Properties
         public string ProductKey { get; set; }
         #endregion
+
+        #region Constructor
+        public EditProductKey()
+        {
+            InitializeComponent();
+        }
+        #endregion
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.ProductKeyTextBox = new TextBox();
+            this.label1 = new Label();
+            this.okButton = new Button();
+            this.cancelButton = new Button();
+            this.SuspendLayout();
+            // label1
+            this.label1.AutoSize = true;
+            this.label1.Location = new Point(12, 12);
+            this.label1.Name = "label1";
+            this.label1.Text = "Product key:";
+            // ProductKeyTextBox
+            this.ProductKeyTextBox.Location = new Point(12, 32);
+            this.ProductKeyTextBox.Name = "ProductKeyTextBox";
+            this.ProductKeyTextBox.Size = new Size(300, 20);
+            // okButton
+            this.okButton.Location = new Point(156, 66);
+            this.okButton.Name = "okButton";
+            this.okButton.Text = "OK";
+            this.okButton.Click += new EventHandler(this.okButton_Click);
+            // cancelButton
+            this.cancelButton.DialogResult = DialogResult.Cancel;
+            this.cancelButton.Location = new Point(237, 66);
+            this.cancelButton.Name = "cancelButton";
+            this.cancelButton.Text = "Cancel";
+            // EditProductKey
+            this.AcceptButton = this.okButton;
+            this.CancelButton = this.cancelButton;
+            this.ClientSize = new Size(324, 101);
+            this.Controls.AddRange(new Control[] { this.label1, this.ProductKeyTextBox, this.okButton, this.cancelButton });
+            this.FormBorderStyle = FormBorderStyle.FixedDialog;
+            this.MaximizeBox = false;
+            this.MinimizeBox = false;
+            this.Name = "EditProductKey";
+            this.StartPosition = FormStartPosition.CenterParent;
+            this.Text = "Product Key";
+            this.Load += new EventHandler(this.EditProductKey_Load);
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+
+        private void EditProductKey_Load(object sender, EventArgs e)
+        {
+            ProductKeyTextBox.Text = ProductKey;
+        }
+
+        private void okButton_Click(object sender, EventArgs e)
+        {
+            ProductKey = ProductKeyTextBox.Text;
+            this.DialogResult = DialogResult.OK;
+        }
     }
 
 #endregion
@@ -182,6 +243,118 @@ namespace ActivManResources
         public string From { get; set; }
         public EmailPasswordListAs EmailAs { get; set; }
         #endregion
+
+        #region Constructor
+        public EmailPasswordListSettingsForm()
+        {
+            InitializeComponent();
+        }
+        #endregion
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.groupBox1 = new GroupBox();
+            this.label1 = new Label(); this.label2 = new Label(); this.label3 = new Label();
+            this.label4 = new Label(); this.label5 = new Label(); this.label6 = new Label();
+            this.label7 = new Label(); this.label8 = new Label(); this.label9 = new Label();
+            this.textBox1 = new TextBox(); this.textBox2 = new TextBox(); this.textBox3 = new TextBox();
+            this.textBox4 = new TextBox(); this.textBox5 = new TextBox(); this.textBox6 = new TextBox();
+            this.comboBox1 = new ComboBox();
+            this.checkBox1 = new CheckBox();
+            this.checkBox2 = new CheckBox();
+            this.button1 = new Button();
+            this.button2 = new Button();
+            this.groupBox1.SuspendLayout();
+            this.SuspendLayout();
+            // rows: the enabled box above, the server settings in groupBox1, delivery below
+            AddRow(this, this.label8, "Send by email:", this.checkBox1, 12);
+            AddRow(this.groupBox1, this.label1, "Server:", this.textBox1, 20);
+            AddRow(this.groupBox1, this.label2, "Port:", this.textBox2, 46);
+            AddRow(this.groupBox1, this.label3, "Username:", this.textBox3, 72);
+            AddRow(this.groupBox1, this.label4, "Password:", this.textBox4, 98);
+            AddRow(this.groupBox1, this.label9, "Use SSL:", this.checkBox2, 124);
+            AddRow(this, this.label5, "To:", this.textBox5, 204);
+            AddRow(this, this.label6, "From:", this.textBox6, 230);
+            AddRow(this, this.label7, "Email as:", this.comboBox1, 256);
+            this.textBox1.Name = "textBox1"; this.textBox2.Name = "textBox2"; this.textBox3.Name = "textBox3";
+            this.textBox4.Name = "textBox4"; this.textBox5.Name = "textBox5"; this.textBox6.Name = "textBox6";
+            this.checkBox1.Name = "checkBox1"; this.checkBox2.Name = "checkBox2"; this.comboBox1.Name = "comboBox1";
+            this.textBox4.PasswordChar = '*';
+            this.comboBox1.DropDownStyle = ComboBoxStyle.DropDownList;
+            foreach (object value in Enum.GetValues(typeof(EmailPasswordListAs)))
+                this.comboBox1.Items.Add(value);
+            // groupBox1
+            this.groupBox1.Location = new Point(0, 38);
+            this.groupBox1.Name = "groupBox1";
+            this.groupBox1.Size = new Size(340, 154);
+            this.groupBox1.Text = "SMTP server";
+            // button1
+            this.button1.Location = new Point(176, 292);
+            this.button1.Name = "button1";
+            this.button1.Text = "OK";
+            this.button1.Click += new EventHandler(this.button1_Click);
+            // button2
+            this.button2.DialogResult = DialogResult.Cancel;
+            this.button2.Location = new Point(257, 292);
+            this.button2.Name = "button2";
+            this.button2.Text = "Cancel";
+            // EmailPasswordListSettingsForm
+            this.AcceptButton = this.button1;
+            this.CancelButton = this.button2;
+            this.ClientSize = new Size(344, 327);
+            this.Controls.AddRange(new Control[] { this.groupBox1, this.button1, this.button2 });
+            this.FormBorderStyle = FormBorderStyle.FixedDialog;
+            this.MaximizeBox = false;
+            this.MinimizeBox = false;
+            this.Name = "EmailPasswordListSettingsForm";
+            this.StartPosition = FormStartPosition.CenterParent;
+            this.Text = "Email Password List Settings";
+            this.Load += new EventHandler(this.EmailPasswordListSettingsForm_Load);
+            this.groupBox1.ResumeLayout(false);
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+
+        private static void AddRow(Control parent, Label label, string text, Control input, int top)
+        {
+            label.AutoSize = true;
+            label.Location = new Point(12, top + 3);
+            label.Text = text;
+            input.Location = new Point(110, top);
+            input.Size = new Size(220, 20);
+            parent.Controls.Add(label);
+            parent.Controls.Add(input);
+        }
+
+        private void EmailPasswordListSettingsForm_Load(object sender, EventArgs e)
+        {
+            checkBox1.Checked = SMTPEnabled;
+            textBox1.Text = SMTPServer;
+            textBox2.Text = SMTPort.ToString();
+            textBox3.Text = SMTPUsername;
+            textBox4.Text = SMTPPassword;
+            checkBox2.Checked = UseSSL;
+            textBox5.Text = To;
+            textBox6.Text = From;
+            comboBox1.SelectedItem = EmailAs;
+        }
+
+        private void button1_Click(object sender, EventArgs e)
+        {
+            int port;
+            SMTPEnabled = checkBox1.Checked;
+            SMTPServer = textBox1.Text;
+            if (int.TryParse(textBox2.Text, out port))
+                SMTPort = port;
+            SMTPUsername = textBox3.Text;
+            SMTPPassword = textBox4.Text;
+            UseSSL = checkBox2.Checked;
+            To = textBox5.Text;
+            From = textBox6.Text;
+            EmailAs = (EmailPasswordListAs)comboBox1.SelectedItem;
+            this.DialogResult = DialogResult.OK;
+        }
     }
 
 #endregion
@@ -343,6 +516,80 @@ namespace ActivManResources
         /// </summary>
         public string[] Lines { set { LogTextBox.Lines = value; } }
         #endregion
+
+        #region Constructor
+        public Log()
+        {
+            InitializeComponent();
+        }
+        #endregion
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.imageList1 = new ImageList(this.components);
+            this.menuStrip1 = new MenuStrip();
+            this.fileToolStripMenuItem = new ToolStripMenuItem();
+            this.saveToolStripMenuItem = new ToolStripMenuItem();
+            this.toolStripSeparator1 = new ToolStripSeparator();
+            this.closeToolStripMenuItem = new ToolStripMenuItem();
+            this.saveFileDialog1 = new SaveFileDialog();
+            this.LogTextBox = new RichTextBox();
+            this.menuStrip1.SuspendLayout();
+            this.SuspendLayout();
+            // imageList1
+            this.imageList1.ColorDepth = ColorDepth.Depth32Bit;
+            this.imageList1.ImageSize = new Size(16, 16);
+            // menuStrip1
+            this.menuStrip1.Items.AddRange(new ToolStripItem[] { this.fileToolStripMenuItem });
+            this.menuStrip1.Name = "menuStrip1";
+            // fileToolStripMenuItem
+            this.fileToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] { this.saveToolStripMenuItem, this.toolStripSeparator1, this.closeToolStripMenuItem });
+            this.fileToolStripMenuItem.Name = "fileToolStripMenuItem";
+            this.fileToolStripMenuItem.Text = "&File";
+            // saveToolStripMenuItem
+            this.saveToolStripMenuItem.Name = "saveToolStripMenuItem";
+            this.saveToolStripMenuItem.Text = "&Save...";
+            this.saveToolStripMenuItem.Click += new EventHandler(this.saveToolStripMenuItem_Click);
+            // closeToolStripMenuItem
+            this.closeToolStripMenuItem.Name = "closeToolStripMenuItem";
+            this.closeToolStripMenuItem.Text = "&Close";
+            this.closeToolStripMenuItem.Click += new EventHandler(this.closeToolStripMenuItem_Click);
+            // saveFileDialog1
+            this.saveFileDialog1.DefaultExt = "txt";
+            this.saveFileDialog1.Filter = "Text files (*.txt)|*.txt|All files (*.*)|*.*";
+            this.saveFileDialog1.FileOk += new CancelEventHandler(this.saveFileDialog1_FileOk);
+            // LogTextBox
+            this.LogTextBox.Dock = DockStyle.Fill;
+            this.LogTextBox.Name = "LogTextBox";
+            this.LogTextBox.ReadOnly = true;
+            // Log
+            this.ClientSize = new Size(500, 300);
+            this.Controls.Add(this.LogTextBox);
+            this.Controls.Add(this.menuStrip1);
+            this.MainMenuStrip = this.menuStrip1;
+            this.Name = "Log";
+            this.Text = "Log";
+            this.menuStrip1.ResumeLayout(false);
+            this.menuStrip1.PerformLayout();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+
+        private void saveToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            saveFileDialog1.ShowDialog(this);
+        }
+
+        private void saveFileDialog1_FileOk(object sender, CancelEventArgs e)
+        {
+            File.WriteAllLines(saveFileDialog1.FileName, LogTextBox.Lines);
+        }
+
+        private void closeToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
     }
 
 #endregion
@@ -488,6 +735,50 @@ namespace ActivManResources
         public string Status { set { label1.Text = value; } }
 
         #endregion
+
+        #region Constructor
+        public ProgressForm()
+        {
+            InitializeComponent();
+        }
+        #endregion
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.label1 = new Label();
+            this.progressBar1 = new ProgressBar();
+            this.cancelButton = new Button();
+            this.SuspendLayout();
+            // label1
+            this.label1.Location = new Point(12, 12);
+            this.label1.Name = "label1";
+            this.label1.Size = new Size(300, 20);
+            // progressBar1
+            this.progressBar1.Location = new Point(12, 36);
+            this.progressBar1.Name = "progressBar1";
+            this.progressBar1.Size = new Size(300, 20);
+            this.progressBar1.Style = ProgressBarStyle.Marquee;
+            // cancelButton
+            this.cancelButton.Location = new Point(237, 66);
+            this.cancelButton.Name = "cancelButton";
+            this.cancelButton.Text = "Cancel";
+            this.cancelButton.Click += new EventHandler(this.cancelButton_Click);
+            // ProgressForm
+            this.ClientSize = new Size(324, 101);
+            this.ControlBox = false;
+            this.Controls.AddRange(new Control[] { this.label1, this.progressBar1, this.cancelButton });
+            this.FormBorderStyle = FormBorderStyle.FixedDialog;
+            this.Name = "ProgressForm";
+            this.StartPosition = FormStartPosition.CenterParent;
+            this.Text = "Progress";
+            this.ResumeLayout(false);
+        }
+
+        private void cancelButton_Click(object sender, EventArgs e)
+        {
+            Cancel = true;
+        }
     }
 
 #endregion
@@ -567,6 +858,73 @@ namespace ActivManResources
         /// </summary>
         public string SelectedOU { get { return OUTreeView.SelectedNode.Tag as string; } }
         #endregion
+
+        #region Constructor
+        public SelectADOU(ADServer server)
+        {
+            RootOU = server.ADRoot;
+            Domain = server.Domain;
+            _Server = server.Server;
+            _Username = server.Username;
+            _AuthType = server.AuthType;
+            _Password = server.Password;
+            InitializeComponent();
+
+            ActiveDirectoryCredentials credentials = new ActiveDirectoryCredentials(_Username, _Password, ActiveDirectoryHelper.ConvertAuthenticationTypes(_AuthType));
+            ActiveDirectoryUILibrary.OUTreeNode root = new ActiveDirectoryUILibrary.OUTreeNode(new ActiveDirectoryOU("LDAP://" + _Server + "/" + RootOU, credentials));
+            if (!string.IsNullOrEmpty(Domain))
+                root.Text = Domain;
+            root.Tag = root.DirectoryObject.DistinguishedName;
+            root.ImageIndex = root.SelectedImageIndex = ActiveDirectoryUILibrary.ActiveDirectoryImageList.ImageListIndex.Network;
+            ((ActiveDirectoryUILibrary.OUBrowserTreeView)OUTreeView).RootOU = root;
+        }
+        #endregion
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.OUTreeView = new ActiveDirectoryUILibrary.OUBrowserTreeView();
+            this.ImageList = ActiveDirectoryUILibrary.ActiveDirectoryImageList.GetImageList();
+            this.button1 = new Button();
+            this.button2 = new Button();
+            this.SuspendLayout();
+            // OUTreeView
+            this.OUTreeView.HideSelection = false;
+            this.OUTreeView.ImageList = this.ImageList;
+            this.OUTreeView.Location = new Point(12, 12);
+            this.OUTreeView.Name = "OUTreeView";
+            this.OUTreeView.Size = new Size(300, 260);
+            this.OUTreeView.AfterExpand += new TreeViewEventHandler(this.OUTreeView_AfterExpand);
+            // button1
+            this.button1.DialogResult = DialogResult.OK;
+            this.button1.Location = new Point(156, 282);
+            this.button1.Name = "button1";
+            this.button1.Text = "OK";
+            // button2
+            this.button2.DialogResult = DialogResult.Cancel;
+            this.button2.Location = new Point(237, 282);
+            this.button2.Name = "button2";
+            this.button2.Text = "Cancel";
+            // SelectADOU
+            this.AcceptButton = this.button1;
+            this.CancelButton = this.button2;
+            this.ClientSize = new Size(324, 317);
+            this.Controls.AddRange(new Control[] { this.OUTreeView, this.button1, this.button2 });
+            this.FormBorderStyle = FormBorderStyle.FixedDialog;
+            this.MaximizeBox = false;
+            this.MinimizeBox = false;
+            this.Name = "SelectADOU";
+            this.StartPosition = FormStartPosition.CenterParent;
+            this.Text = "Select OU";
+            this.ResumeLayout(false);
+        }
+
+        private void OUTreeView_AfterExpand(object sender, TreeViewEventArgs e)
+        {
+            foreach (TreeNode node in e.Node.Nodes)
+                if (node is ActiveDirectoryUILibrary.OUTreeNode)
+                    node.Tag = ((ActiveDirectoryUILibrary.OUTreeNode)node).DirectoryObject.DistinguishedName;
+        }
     }
 
 #endregion
