@@ -1,7 +1,8 @@
 /*
  * Extends ListView with fields for editing a cell in place through a TextBox or ComboBox, and with
  * events that report a cell change before and after it. A SendMessage declaration takes a
- * CellBounds by reference for the window to fill in.
+ * CellBounds by reference for the window to fill in; the editor takes a cell's bounds from the
+ * managed ListViewItem.ListViewSubItem.Bounds instead, which also works under Mono.
  */
 using System;
 using System.Windows.Forms;
@@ -54,5 +55,78 @@ namespace CustomListView {
 		/// event.
 		/// </summary>
 		public delegate void ListViewExCellBeforeValueChanged(object sender, int col, ListViewItem item, string newText, ref bool cancel);
+		
+		public ListViewEx() {
+			editBox = new TextBox();
+			editBox.Visible = false;
+			editBox.KeyDown += new KeyEventHandler(EditBox_KeyDown);
+			editBox.Leave += new EventHandler(EditBox_Leave);
+			Controls.Add(editBox);
+		}
+		
+		/// <summary>
+		/// A click on a cell in Details view opens editBox over it. The column is found from the
+		/// column widths, so a click beyond the row's last subitem is seen too.
+		/// </summary>
+		protected override void OnMouseUp(MouseEventArgs e) {
+			base.OnMouseUp(e);
+			ListViewItem item = GetItemAt(e.X, e.Y);
+			if (View != View.Details || item == null || e.Button != MouseButtons.Left)
+				return;
+			int left = 0, column = -1;
+			for (int i = 0; i < Columns.Count && column < 0; i++) {
+				if (e.X < left + Columns[i].Width)
+					column = i;
+				left += Columns[i].Width;
+			}
+			if (column < 0 || (column >= item.SubItems.Count && !addSubItem))
+				return;
+			while (item.SubItems.Count <= column)
+				item.SubItems.Add(string.Empty);
+			EndEdit(true);
+			row = item.Index;
+			col = column;
+			System.Drawing.Rectangle bounds = item.SubItems[col].Bounds;
+			editBox.SetBounds(bounds.X, bounds.Y, Columns[col].Width, bounds.Height);
+			editBox.Text = item.SubItems[col].Text;
+			editInProgress = true;
+			editBox.Visible = true;
+			editBox.BringToFront();
+			editBox.Focus();
+			editBox.SelectAll();
+		}
+		
+		private void EditBox_KeyDown(object sender, KeyEventArgs e) {
+			if (e.KeyCode == Keys.Enter || e.KeyCode == Keys.Escape) {
+				EndEdit(e.KeyCode == Keys.Enter);
+				e.Handled = true;
+			}
+		}
+		
+		private void EditBox_Leave(object sender, EventArgs e) {
+			EndEdit(true);
+		}
+		
+		/// <summary>
+		/// Hides editBox. When accepted, BeforeCellValueChanged may cancel; otherwise the cell takes
+		/// the text and AfterCellValueChanged follows.
+		/// </summary>
+		private void EndEdit(bool accept) {
+			if (!editInProgress)
+				return;
+			editInProgress = false;
+			editBox.Visible = false;
+			if (!accept)
+				return;
+			ListViewItem item = Items[row];
+			bool cancel = false;
+			if (BeforeCellValueChanged != null)
+				BeforeCellValueChanged(this, col, item, editBox.Text, ref cancel);
+			if (cancel)
+				return;
+			item.SubItems[col].Text = editBox.Text;
+			if (AfterCellValueChanged != null)
+				AfterCellValueChanged(this, col, item);
+		}
 	}
 }
