@@ -1,9 +1,13 @@
 #!/usr/bin/env bash
 # Builds every part, the tests and the examples, starts the stub directory server and runs all tests.
+# The xunit runner is copied beside Tests.dll and run from there with -noappdomain: an app domain
+# per test assembly crashed Mono at random, and the test output folder stays the program's folder.
 set -eu
 cd "$(dirname "$0")"
 dotnet build tests/Tests.csproj
 dotnet build examples/Examples.csproj
+out=tests/bin/Debug/net48
+cp "${NUGET_PACKAGES:-$HOME/.nuget/packages}"/xunit.runner.console/2.9.3/tools/net48/* "$out/"
 bash stubs/slapd.sh start
 trap 'bash stubs/slapd.sh stop' EXIT
-xvfb-run -a mono "${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" tests/bin/Debug/net48/Tests.dll
+(cd "$out" && xvfb-run -a mono xunit.console.exe Tests.dll -noappdomain)
