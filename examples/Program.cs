@@ -179,7 +179,7 @@ static class Program
         // a click in row 1, column 2, then typed text and Enter in the edit box it opens
         Rectangle row = list.Items[1].Bounds;
         Invoke(list, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, 185, row.Y + 2, 0));
-        TextBox box = (TextBox)list.Controls[list.Controls.Count - 1];
+        TextBox box = (TextBox)form.Controls[0]; // the edit box, in front of the list in its form
         Pause();
         box.Text = "8C";
         Pause();

@@ -149,7 +149,7 @@ public class ListViewExTests
         int x = list.Columns.Cast<ColumnHeader>().Take(column).Sum(c => c.Width) + 5;
         typeof(Control).GetMethod("OnMouseUp", BindingFlags.NonPublic | BindingFlags.Instance)
             .Invoke(list, new object[] { new MouseEventArgs(MouseButtons.Left, 1, x, bounds.Y + 2, 0) });
-        return list.Controls.OfType<TextBox>().Single();
+        return list.Parent.Controls.OfType<TextBox>().SingleOrDefault();
     }
 
     static void Press(TextBox box, Keys key)
@@ -169,7 +169,8 @@ public class ListViewExTests
         TextBox box = ClickCell(list, 0, 1);
         Assert.True(box.Visible);
         Assert.Equal("7", box.Text);
-        Assert.Equal(list.Items[0].SubItems[1].Bounds.X, box.Left);
+        Assert.Equal(0, list.Parent.Controls.GetChildIndex(box));
+        Assert.Equal(list.PointToScreen(list.Items[0].SubItems[1].Bounds.Location), box.Parent.PointToScreen(box.Location));
         box.Text = "8";
         Press(box, Keys.Enter);
 
@@ -218,7 +219,7 @@ public class ListViewExTests
     {
         ListViewEx list = ListWithTwoRows();
         TextBox box = ClickCell(list, 1, 2);
-        Assert.False(box.Visible);
+        Assert.Null(box);
         Assert.Single(list.Items[1].SubItems);
 
         list.AddSubItem = true;

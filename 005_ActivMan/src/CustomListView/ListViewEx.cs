@@ -61,12 +61,12 @@ namespace CustomListView {
 			editBox.Visible = false;
 			editBox.KeyDown += new KeyEventHandler(EditBox_KeyDown);
 			editBox.Leave += new EventHandler(EditBox_Leave);
-			Controls.Add(editBox);
 		}
 		
 		/// <summary>
 		/// A click on a cell in Details view opens editBox over it. The column is found from the
-		/// column widths, so a click beyond the row's last subitem is seen too.
+		/// column widths, so a click beyond the row's last subitem is seen too. editBox lies in the
+		/// list's parent, over the list: under Mono a child of the ListView stays below its rows.
 		/// </summary>
 		protected override void OnMouseUp(MouseEventArgs e) {
 			base.OnMouseUp(e);
@@ -86,7 +86,8 @@ namespace CustomListView {
 			EndEdit(true);
 			row = item.Index;
 			col = column;
-			System.Drawing.Rectangle bounds = item.SubItems[col].Bounds;
+			System.Drawing.Rectangle bounds = Parent.RectangleToClient(RectangleToScreen(item.SubItems[col].Bounds));
+			Parent.Controls.Add(editBox);
 			editBox.SetBounds(bounds.X, bounds.Y, Columns[col].Width, bounds.Height);
 			editBox.Text = item.SubItems[col].Text;
 			editInProgress = true;
