@@ -9,6 +9,7 @@ namespace Microsoft.Win32.Security
     public enum AccessType : uint
     {
         FILE_DELETE_CHILD = 0x40,
+        DELETE = 0x10000,
         STANDARD_RIGHTS_REQUIRED = 0xF0000,
         SYNCHRONIZE = 0x100000,
         FILE_GENERIC_READ = 0x120089,

@@ -95,8 +95,8 @@ public class RecordTests
     public void FilePermissionsCombineTheWindowsRights()
     {
         Assert.Equal((AccessType)0x1F01FF, FilePermissions.FullControl);
-        Assert.Equal((AccessType)0x1F01FF, FilePermissions.Modify);
-        Assert.Equal((AccessType)0x1F00A9, FilePermissions.ReadOnly);
+        Assert.Equal((AccessType)0x1301FF, FilePermissions.Modify);
+        Assert.Equal((AccessType)0x1200A9, FilePermissions.ReadOnly);
     }
 }
 

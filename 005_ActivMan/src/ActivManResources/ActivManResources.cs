@@ -1432,28 +1432,28 @@ namespace ActivManFunctions
 
 
         /// <summary>
-        /// Combines FILE_DELETE_CHILD, FILE_ALL_ACCESS, FILE_GENERIC_EXECUTE, FILE_GENERIC_WRITE,
-        /// SYNCHRONIZE and STANDARD_RIGHTS_REQUIRED.
+        /// Combines FILE_DELETE_CHILD, FILE_GENERIC_READ, FILE_GENERIC_EXECUTE, FILE_GENERIC_WRITE,
+        /// SYNCHRONIZE and DELETE, with no right to change permissions or take ownership.
         /// </summary>
         public static Microsoft.Win32.Security.AccessType Modify
         {
             get
             {
-                return AccessType.FILE_DELETE_CHILD | AccessType.FILE_ALL_ACCESS | AccessType.FILE_GENERIC_EXECUTE | AccessType.FILE_GENERIC_WRITE | AccessType.SYNCHRONIZE | AccessType.STANDARD_RIGHTS_REQUIRED;
+                return AccessType.FILE_DELETE_CHILD | AccessType.FILE_GENERIC_READ | AccessType.FILE_GENERIC_EXECUTE | AccessType.FILE_GENERIC_WRITE | AccessType.SYNCHRONIZE | AccessType.DELETE;
             }
         }
 
 
 
         /// <summary>
-        /// Combines generic execute and read with SYNCHRONIZE and STANDARD_RIGHTS_REQUIRED, with no
-        /// write or delete flags.
+        /// Combines generic execute and read with SYNCHRONIZE, with no write, delete, permission or
+        /// ownership flags.
         /// </summary>
         public static Microsoft.Win32.Security.AccessType ReadOnly
         {
             get
             {
-                return AccessType.FILE_GENERIC_EXECUTE | AccessType.FILE_GENERIC_READ | AccessType.SYNCHRONIZE | AccessType.STANDARD_RIGHTS_REQUIRED;
+                return AccessType.FILE_GENERIC_EXECUTE | AccessType.FILE_GENERIC_READ | AccessType.SYNCHRONIZE;
             }
         }
         #endregion
@@ -1487,10 +1487,14 @@ namespace ActivManFunctions
                 // Opens the WinNT entry for the current user on this machine. If the entry's
                 // parent name, lower-cased, is "users", it returns "Users"; otherwise it returns
                 // the user name. Binding fails with an exception if the entry cannot be reached.
-                if (new System.DirectoryServices.DirectoryEntry("WinNT://" + Environment.MachineName + "/" + Environment.UserName).Parent.Name.ToLower() == "users")
-                    return "Users";
-                else
-                    return Environment.UserName;
+                // Both entries are disposed once read.
+                using (System.DirectoryServices.DirectoryEntry entry = new System.DirectoryServices.DirectoryEntry("WinNT://" + Environment.MachineName + "/" + Environment.UserName), parent = entry.Parent)
+                {
+                    if (parent.Name.ToLower() == "users")
+                        return "Users";
+                    else
+                        return Environment.UserName;
+                }
             }
         }
         #endregion
