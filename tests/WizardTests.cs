@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using WizardLibrary;
 using Xunit;
@@ -77,6 +78,51 @@ public class WizardTests
         ((Button)form.CancelButton).PerformClick();
         Assert.Equal(2, raised);
         Assert.True(form.IsDisposed);
+        Assert.Equal(DialogResult.Cancel, form.DialogResult);
+    }
+
+    [Fact]
+    public void RemovingAPageKeepsTheOtherControlsAndTheSelectedPage()
+    {
+        WizardPage first = new WizardPage(), second = new WizardPage(), third = new WizardPage();
+        WizardForm form = ThreePageWizard(WizardFormStyle.Banner, first, second, third);
+        int controls = form.Controls.Count;
+        form.Next();
+        form.Next();
+
+        form.WizardPages.RemoveAt(0);
+        Assert.Equal(new[] { second, third }, form.WizardPages.Cast<WizardPage>());
+        Assert.Equal(controls - 1, form.Controls.Count);
+        Assert.Same(third, form.SelectedPage);
+        Assert.Equal(1, form.SelectedIndex);
+        form.Dispose();
+    }
+
+    [Fact]
+    public void ASelectionCanBeClearedAndClearingThePagesClearsIt()
+    {
+        WizardForm form = ThreePageWizard(WizardFormStyle.None, new WizardPage(), new WizardPage());
+        form.SelectedIndex = -1;
+        Assert.Null(form.SelectedPage);
+        form.SelectedIndex = 1;
+        form.SelectedPage = new WizardPage();
+        Assert.Equal(-1, form.SelectedIndex);
+
+        form.SelectedIndex = 0;
+        form.WizardPages.Clear();
+        Assert.Null(form.SelectedPage);
+        Assert.Equal(0, form.WizardPages.Count);
+        form.Dispose();
+    }
+
+    [Fact]
+    public void AUseVisualStyleBackColorOfFalseIsSerialized()
+    {
+        WizardPage page = new WizardPage();
+        System.ComponentModel.PropertyDescriptor property = System.ComponentModel.TypeDescriptor.GetProperties(page)["UseVisualStyleBackColor"];
+        Assert.False(property.ShouldSerializeValue(page));
+        page.UseVisualStyleBackColor = false;
+        Assert.True(property.ShouldSerializeValue(page));
     }
 
     [Fact]

@@ -279,19 +279,18 @@ namespace WizardLibrary
                 page.Visible = false;
 
             // An index past the end leaves every page hidden and selectedPageIndex unchanged,
-            // because the hide loop above has already run.
-            if (index < wizardPageCollectionValue.Count)
+            // because the hide loop above has already run; -1 clears the selection.
+            if (index >= 0 && index < wizardPageCollectionValue.Count)
             {
                 this.wizardPageCollectionValue[index].Visible = true;
 
                 // reset the location and size of the control to reflect the padding fo the wizard
                 int padding = 10;
 
-                // These offsets use the watermark width and the banner height whenever those
-                // controls exist, whatever their visibility. DoResize later moves pages to
-                // PageLocation, which counts them only when they are visible.
-                this.wizardPageCollectionValue[index].Left = (this.watermark != null ? this.watermark.Width : 0) + padding;
-                this.wizardPageCollectionValue[index].Top = (this.banner != null ? this.banner.Height : 0) + padding;
+                // As in PageLocation, the watermark width and the banner height count only while
+                // those controls are visible.
+                this.wizardPageCollectionValue[index].Left = (this.watermark != null && this.watermark.Visible ? this.watermark.Width : 0) + padding;
+                this.wizardPageCollectionValue[index].Top = (this.banner != null && this.banner.Visible ? this.banner.Height : 0) + padding;
                 // PageSize reads the current cancel button position, so it is only meaningful
                 // after DoResize has laid out the buttons.
                 this.wizardPageCollectionValue[index].Size = this.PageSize;
@@ -312,6 +311,8 @@ namespace WizardLibrary
                 this.wizardPageCollectionValue[index].OnShown();
 
             }//end if
+            else if (index == -1)
+                this.selectedPageIndex = -1;
 
         }//end selectPage
 
@@ -978,7 +979,7 @@ namespace WizardLibrary
         protected override void OnResize(EventArgs e)
         {
             // base.OnResize raises Resize, so wizardSizeChanged runs before UpdatePageSelection,
-            // which then sets the selected page's bounds to DisplayRectangle.
+            // which then sets the selected page's bounds to PageLocation and PageSize.
             base.OnResize(e);
             this.UpdatePageSelection(false);
         }
@@ -1062,7 +1063,7 @@ namespace WizardLibrary
                     if (this.isScaling)
                         pages[index].SuspendLayout();
 
-                    pages[index].Bounds = this.DisplayRectangle;
+                    pages[index].Bounds = new Rectangle(this.PageLocation, this.PageSize);
                     pages[index].Invalidate();
 
                     if (this.isScaling)
@@ -1162,9 +1163,9 @@ namespace WizardLibrary
             }
             set
             {
-                // Values below -1 throw. Assigning the current index does nothing, so the page's
-                // OnShown is not called again. An index past the end hides every page and leaves
-                // SelectedIndex as it was.
+                // Values below -1 throw, and -1 hides every page and clears the selection.
+                // Assigning the current index does nothing, so the page's OnShown is not called
+                // again. An index past the end hides every page and leaves SelectedIndex as it was.
                 if (value < -1)
                     throw new ArgumentOutOfRangeException("value");
 
@@ -1231,10 +1232,13 @@ namespace WizardLibrary
                 if (this.components != null)
                     this.components.Dispose();
 
-                // Only Disposed is unhooked here, so a shared image list that is disposed later
-                // does not call DetachImageList on this disposed form.
+                // Both handlers are unhooked here, so a shared image list that lives on neither
+                // keeps this disposed form referenced nor calls back into it.
                 if (this.imageListValue != null)
+                {
+                    this.imageListValue.RecreateHandle -= new EventHandler(this.OnImageListRecreateHandle);
                     this.imageListValue.Disposed -= new EventHandler(this.DetachImageList);
+                }
             }
             base.Dispose(disposing);
         }
@@ -1325,10 +1329,11 @@ namespace WizardLibrary
         {
             // Every child control is cleared, including the banner, watermark, buttons and
             // separator, not only the pages. The page array is then dropped, and the next insert
-            // creates a new one.
+            // creates a new one; nothing is selected any more.
             this.Controls.Clear();
             this.wizardPages = null;
             this.wizardPageCount = 0;
+            this.selectedPageIndex = -1;
         }
 
         internal int AppendPage(WizardPage page)
@@ -1369,7 +1374,7 @@ namespace WizardLibrary
         {
             // The index may equal the page count, which appends. Null pages are rejected here,
             // before InsertPageInternal, which does not check for them.
-            if (index < 0 || (this.wizardPages != null && index > this.wizardPageCount))
+            if (index < 0 || index > this.wizardPageCount)
                 throw new ArgumentOutOfRangeException("index");
 
             if (value == null)
@@ -1432,9 +1437,9 @@ namespace WizardLibrary
             bool cancel = cancelArgs.Cancel;
 
             e.Cancel = cancel;
-            // The result is OK whenever the close goes ahead and Cancel when a handler vetoes it,
-            // replacing any value set earlier, such as the OK set by moveForward.
-            this.DialogResult = e.Cancel ? DialogResult.Cancel : DialogResult.OK;
+            // The result stays OK only when Finish set it and the close goes ahead; Cancel,
+            // Escape, the close box and a vetoed close all give Cancel.
+            this.DialogResult = !e.Cancel && this.DialogResult == DialogResult.OK ? DialogResult.OK : DialogResult.Cancel;
         }
 
         #endregion
@@ -1653,6 +1658,9 @@ namespace WizardLibrary
                         // index is not already 0.
                         if (pageIndex == selectedIndex)
                             owner.SelectedIndex = 0;
+                        // A page removed before the selected one moves the selection down with it.
+                        else if (pageIndex < selectedIndex)
+                            owner.selectedPageIndex = selectedIndex - 1;
                     }
 
                     owner.UpdatePageSelection(false);
@@ -2161,7 +2169,7 @@ namespace WizardLibrary
             /// </summary>
             public void RemoveAt(int index)
             {
-                owner.Controls.RemoveAt(index);
+                owner.Controls.Remove(this[index]);
             }
 
             /// <summary>

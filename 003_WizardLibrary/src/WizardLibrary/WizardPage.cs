@@ -205,7 +205,7 @@ namespace WizardLibrary
         /// </summary>
         [Category("Appearance")]
         [Description("Use visual style back color")]
-        [DefaultValue(false)]
+        [DefaultValue(true)]
         public bool UseVisualStyleBackColor
         {
             // Invalidate(true) repaints child controls as well, since they may show the page

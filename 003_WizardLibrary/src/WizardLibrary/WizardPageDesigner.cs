@@ -100,13 +100,14 @@ namespace WizardLibrary
             {
                 if(verbs == null)
                 {
-                    newPageVerb =  new DesignerVerb("&Add Page", OnDeletePageClick);
+                    newPageVerb =  new DesignerVerb("&Add Page", OnAddPageClick);
                     nextPageVerb = new DesignerVerb("&Next Page", OnNextPageClick);
                     prevPageVerb = new DesignerVerb("&Previous Page", OnPrevPageClick);
                     verbs = new DesignerVerbCollection();
                     verbs.Add(prevPageVerb);
                     verbs.Add(nextPageVerb);
-                    verbs.Add(new DesignerVerb("&Delete Page", OnAddPageClick));
+                    verbs.Add(newPageVerb);
+                    verbs.Add(new DesignerVerb("&Delete Page", OnDeletePageClick));
                 }
                 // Enabled states are recomputed on every read, because the selected page changes
                 // between reads.
@@ -209,6 +210,27 @@ namespace WizardLibrary
         }
 
         private void OnDeletePageClick(object sender, EventArgs e)
-        { }
+        {
+            if(Control.Parent is WizardForm)
+            {
+                WizardForm parent = (WizardForm)Control.Parent;
+                IDesignerHost host = (IDesignerHost)GetService(typeof(IDesignerHost));
+                if(host != null)
+                {
+                    DesignerTransaction dt = host.CreateTransaction("Delete WizardPage");
+                    try
+                    {
+                        // This page leaves the form's controls and page list, then the host
+                        // destroys it so it is no longer serialized with the form.
+                        parent.Controls.Remove(Control);
+                        host.DestroyComponent(Component);
+                    }
+                    finally
+                    {
+                        dt.Commit();
+                    }
+                }
+            }
+        }
     }
 }

@@ -280,7 +280,7 @@ namespace System.Windows
         {
             string target = string.Empty;
             IntPtr buffer = Marshal.AllocHGlobal(512);
-            IntPtr lpDeviceName = Marshal.StringToHGlobalAnsi(driveLetter);
+            IntPtr lpDeviceName = Marshal.StringToHGlobalAuto(driveLetter);
             // If the query fails, the result is an empty string.
             if (Win32.QueryDosDevice(lpDeviceName, buffer, (uint)512) > 0)
             {
