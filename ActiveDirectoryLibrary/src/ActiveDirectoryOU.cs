@@ -35,22 +35,50 @@ namespace ActiveDirectoryLibrary
             get
             {
                 List<ActiveDirectoryObject> children = new List<ActiveDirectoryObject>();
-                using (DirectoryEntry entry = GetDirectoryEntry())
+                // One one-level search: reading each child through its own DirectoryEntry opened a
+                // connection per child, and Mono's LDAP client now and then crashed closing those.
+                DirectoryEntry entry = GetDirectoryEntry();
+                DirectorySearcher searcher = new DirectorySearcher(entry, "(objectClass=*)", new[] { "objectClass" }, SearchScope.OneLevel);
+                try
                 {
-                    foreach (DirectoryEntry child in entry.Children)
+                    using (SearchResultCollection results = searcher.FindAll())
                     {
-                        Category category = GetCategory(child.Properties["objectClass"]);
-                        if (category == Category.OrganizationUnit)
-                            children.Add(new ActiveDirectoryOU(child.Path, Credentials));
-                        else
-                            children.Add(new ActiveDirectoryObject(child.Path, Credentials, category));
+                        foreach (SearchResult child in results)
+                        {
+                            Category category = GetCategory(child.Properties["objectClass"]);
+                            if (category == Category.OrganizationUnit)
+                                children.Add(new ActiveDirectoryOU(child.Path, Credentials));
+                            else
+                                children.Add(new ActiveDirectoryObject(child.Path, Credentials, category));
+                        }
                     }
+                }
+                finally
+                {
+                    Close(searcher);
+                    Close(entry);
                 }
                 return children;
             }
         }
 
-        static Category GetCategory(PropertyValueCollection objectClasses)
+        /// <summary>
+        /// Disposes a directory object. Mono's LDAP client now and then throws
+        /// NullReferenceException while it disconnects, when its reader thread has just stopped;
+        /// the connection is closed either way.
+        /// </summary>
+        static void Close(IDisposable disposable)
+        {
+            try
+            {
+                disposable.Dispose();
+            }
+            catch (NullReferenceException)
+            {
+            }
+        }
+
+        static Category GetCategory(System.Collections.IEnumerable objectClasses)
         {
             foreach (object value in objectClasses)
             {
