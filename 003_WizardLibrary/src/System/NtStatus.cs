@@ -51,8 +51,7 @@ namespace System
     public const long FACILITY_ACPI_ERROR_CODE = 20;
     /// <summary>
     /// Severity values are what a status shifted right by 30 yields. IsInformation, IsWarning and
-    /// IsError compare against the literals 1, 2 and 3, not against these names, so the two must be
-    /// kept in step by hand.
+    /// IsError compare against them.
     /// </summary>
     public const long STATUS_SEVERITY_WARNING = 2;
     public const long STATUS_SEVERITY_SUCCESS = 0;
@@ -114,8 +113,8 @@ namespace System
     public const long STATUS_PROCESS_IN_JOB = 292;
     public const long STATUS_VOLSNAP_HIBERNATE_READY = 293;
     public const long STATUS_FSFILTER_OP_COMPLETED_SUCCESSFULLY = 294;
-    public const long STATUS_longERRUPT_VECTOR_ALREADY_CONNECTED = 295;
-    public const long STATUS_longERRUPT_STILL_CONNECTED = 296;
+    public const long STATUS_INTERRUPT_VECTOR_ALREADY_CONNECTED = 295;
+    public const long STATUS_INTERRUPT_STILL_CONNECTED = 296;
     public const long STATUS_PROCESS_CLONED = 297;
     public const long STATUS_FILE_LOCKED_WITH_ONLY_READERS = 298;
     public const long STATUS_FILE_LOCKED_WITH_WRITERS = 299;
@@ -168,7 +167,7 @@ namespace System
     public const long STATUS_WX86_UNSIMULATE = 1073741852;
     public const long STATUS_WX86_CONTINUE = 1073741853;
     public const long STATUS_WX86_SINGLE_STEP = 1073741854;
-    public const long STATUS_WX86_BREAKPOlong = 1073741855;
+    public const long STATUS_WX86_BREAKPOINT = 1073741855;
     public const long STATUS_WX86_EXCEPTION_CONTINUE = 1073741856;
     public const long STATUS_WX86_EXCEPTION_LASTCHANCE = 1073741857;
     public const long STATUS_WX86_EXCEPTION_CHAIN = 1073741858;
@@ -198,7 +197,7 @@ namespace System
     public const long DBG_TERMINATE_THREAD = 1073807363;
     public const long DBG_TERMINATE_PROCESS = 1073807364;
     public const long DBG_CONTROL_C = 1073807365;
-    public const long DBG_PRlongEXCEPTION_C = 1073807366;
+    public const long DBG_PRINTEXCEPTION_C = 1073807366;
     public const long DBG_RIPEXCEPTION = 1073807367;
     public const long DBG_CONTROL_BREAK = 1073807368;
     public const long DBG_COMMAND_EXCEPTION = 1073807369;
@@ -214,7 +213,7 @@ namespace System
     /// </summary>
     public const long STATUS_GUARD_PAGE_VIOLATION = 2147483649;
     public const long STATUS_DATATYPE_MISALIGNMENT = 2147483650;
-    public const long STATUS_BREAKPOlong = 2147483651;
+    public const long STATUS_BREAKPOINT = 2147483651;
     public const long STATUS_SINGLE_STEP = 2147483652;
     public const long STATUS_BUFFER_OVERFLOW = 2147483653;
     public const long STATUS_NO_MORE_FILES = 2147483654;
@@ -422,8 +421,8 @@ namespace System
     public const long STATUS_FLOAT_OVERFLOW = 3221225617;
     public const long STATUS_FLOAT_STACK_CHECK = 3221225618;
     public const long STATUS_FLOAT_UNDERFLOW = 3221225619;
-    public const long STATUS_longEGER_DIVIDE_BY_ZERO = 3221225620;
-    public const long STATUS_longEGER_OVERFLOW = 3221225621;
+    public const long STATUS_INTEGER_DIVIDE_BY_ZERO = 3221225620;
+    public const long STATUS_INTEGER_OVERFLOW = 3221225621;
     public const long STATUS_PRIVILEGED_INSTRUCTION = 3221225622;
     public const long STATUS_TOO_MANY_PAGING_FILES = 3221225623;
     public const long STATUS_FILE_INVALID = 3221225624;
@@ -459,7 +458,7 @@ namespace System
     public const long STATUS_FILE_FORCED_CLOSED = 3221225654;
     public const long STATUS_PROFILING_NOT_STARTED = 3221225655;
     public const long STATUS_PROFILING_NOT_STOPPED = 3221225656;
-    public const long STATUS_COULD_NOT_longERPRET = 3221225657;
+    public const long STATUS_COULD_NOT_INTERPRET = 3221225657;
     public const long STATUS_FILE_IS_A_DIRECTORY = 3221225658;
     public const long STATUS_NOT_SUPPORTED = 3221225659;
     public const long STATUS_REMOTE_NOT_LISTENING = 3221225660;
@@ -472,9 +471,9 @@ namespace System
     public const long STATUS_INVALID_NETWORK_RESPONSE = 3221225667;
     public const long STATUS_UNEXPECTED_NETWORK_ERROR = 3221225668;
     public const long STATUS_BAD_REMOTE_ADAPTER = 3221225669;
-    public const long STATUS_PRlong_QUEUE_FULL = 3221225670;
+    public const long STATUS_PRINT_QUEUE_FULL = 3221225670;
     public const long STATUS_NO_SPOOL_SPACE = 3221225671;
-    public const long STATUS_PRlong_CANCELLED = 3221225672;
+    public const long STATUS_PRINT_CANCELLED = 3221225672;
     public const long STATUS_NETWORK_NAME_DELETED = 3221225673;
     public const long STATUS_NETWORK_ACCESS_DENIED = 3221225674;
     public const long STATUS_BAD_DEVICE_TYPE = 3221225675;
@@ -502,8 +501,8 @@ namespace System
     public const long STATUS_DOMAIN_LIMIT_EXCEEDED = 3221225697;
     public const long STATUS_OPLOCK_NOT_GRANTED = 3221225698;
     public const long STATUS_INVALID_OPLOCK_PROTOCOL = 3221225699;
-    public const long STATUS_longERNAL_DB_CORRUPTION = 3221225700;
-    public const long STATUS_longERNAL_ERROR = 3221225701;
+    public const long STATUS_INTERNAL_DB_CORRUPTION = 3221225700;
+    public const long STATUS_INTERNAL_ERROR = 3221225701;
     public const long STATUS_GENERIC_NOT_MAPPED = 3221225702;
     public const long STATUS_BAD_DESCRIPTOR_FORMAT = 3221225703;
     public const long STATUS_INVALID_USER_BUFFER = 3221225704;
@@ -592,7 +591,7 @@ namespace System
     public const long STATUS_OPEN_FAILED = 3221225782;
     public const long STATUS_IO_PRIVILEGE_FAILED = 3221225783;
     public const long STATUS_ORDINAL_NOT_FOUND = 3221225784;
-    public const long STATUS_ENTRYPOlong_NOT_FOUND = 3221225785;
+    public const long STATUS_ENTRYPOINT_NOT_FOUND = 3221225785;
     public const long STATUS_CONTROL_C_EXIT = 3221225786;
     public const long STATUS_LOCAL_DISCONNECT = 3221225787;
     public const long STATUS_REMOTE_DISCONNECT = 3221225788;
@@ -623,7 +622,7 @@ namespace System
     public const long STATUS_LOGON_NOT_GRANTED = 3221225813;
     public const long STATUS_TOO_MANY_SECRETS = 3221225814;
     public const long STATUS_SECRET_TOO_LONG = 3221225815;
-    public const long STATUS_longERNAL_DB_ERROR = 3221225816;
+    public const long STATUS_INTERNAL_DB_ERROR = 3221225816;
     public const long STATUS_FULLSCREEN_MODE = 3221225817;
     public const long STATUS_TOO_MANY_CONTEXT_IDS = 3221225818;
     public const long STATUS_LOGON_TYPE_NOT_GRANTED = 3221225819;
@@ -645,7 +644,7 @@ namespace System
     public const long STATUS_DISK_RESET_FAILED = 3221225835;
     public const long STATUS_SHARED_IRQ_BUSY = 3221225836;
     public const long STATUS_FT_ORPHANING = 3221225837;
-    public const long STATUS_BIOS_FAILED_TO_CONNECT_longERRUPT = 3221225838;
+    public const long STATUS_BIOS_FAILED_TO_CONNECT_INTERRUPT = 3221225838;
     public const long STATUS_PARTITION_FAILURE = 3221225842;
     public const long STATUS_INVALID_BLOCK_LENGTH = 3221225843;
     public const long STATUS_DEVICE_NOT_PARTITIONED = 3221225844;
@@ -662,7 +661,7 @@ namespace System
     public const long STATUS_KEY_HAS_CHILDREN = 3221225856;
     public const long STATUS_CHILD_MUST_BE_VOLATILE = 3221225857;
     public const long STATUS_DEVICE_CONFIGURATION_ERROR = 3221225858;
-    public const long STATUS_DRIVER_longERNAL_ERROR = 3221225859;
+    public const long STATUS_DRIVER_INTERNAL_ERROR = 3221225859;
     public const long STATUS_INVALID_DEVICE_STATE = 3221225860;
     public const long STATUS_IO_DEVICE_ERROR = 3221225861;
     public const long STATUS_DEVICE_PROTOCOL_ERROR = 3221225862;
@@ -683,7 +682,7 @@ namespace System
     public const long STATUS_NETWORK_CREDENTIAL_CONFLICT = 3221225877;
     public const long STATUS_REMOTE_SESSION_LIMIT = 3221225878;
     public const long STATUS_EVENTLOG_FILE_CHANGED = 3221225879;
-    public const long STATUS_NOLOGON_longERDOMAIN_TRUST_ACCOUNT = 3221225880;
+    public const long STATUS_NOLOGON_INTERDOMAIN_TRUST_ACCOUNT = 3221225880;
     public const long STATUS_NOLOGON_WORKSTATION_TRUST_ACCOUNT = 3221225881;
     public const long STATUS_NOLOGON_SERVER_TRUST_ACCOUNT = 3221225882;
     public const long STATUS_DOMAIN_TRUST_INCONSISTENT = 3221225883;
@@ -763,8 +762,8 @@ namespace System
     public const long STATUS_LOGIN_WKSTA_RESTRICTION = 3221226056;
     public const long STATUS_IMAGE_MP_UP_MISMATCH = 3221226057;
     public const long STATUS_INSUFFICIENT_LOGON_INFO = 3221226064;
-    public const long STATUS_BAD_DLL_ENTRYPOlong = 3221226065;
-    public const long STATUS_BAD_SERVICE_ENTRYPOlong = 3221226066;
+    public const long STATUS_BAD_DLL_ENTRYPOINT = 3221226065;
+    public const long STATUS_BAD_SERVICE_ENTRYPOINT = 3221226066;
     public const long STATUS_LPC_REPLY_LOST = 3221226067;
     public const long STATUS_IP_ADDRESS_CONFLICT1 = 3221226068;
     public const long STATUS_IP_ADDRESS_CONFLICT2 = 3221226069;
@@ -780,7 +779,7 @@ namespace System
     public const long STATUS_INVALID_HW_PROFILE = 3221226080;
     public const long STATUS_INVALID_PLUGPLAY_DEVICE_PATH = 3221226081;
     public const long STATUS_DRIVER_ORDINAL_NOT_FOUND = 3221226082;
-    public const long STATUS_DRIVER_ENTRYPOlong_NOT_FOUND = 3221226083;
+    public const long STATUS_DRIVER_ENTRYPOINT_NOT_FOUND = 3221226083;
     public const long STATUS_RESOURCE_NOT_OWNED = 3221226084;
     public const long STATUS_TOO_MANY_LINKS = 3221226085;
     public const long STATUS_QUOTA_LIST_INCONSISTENT = 3221226086;
@@ -792,18 +791,18 @@ namespace System
     public const long STATUS_DRIVER_UNABLE_TO_LOAD = 3221226092;
     public const long STATUS_DFS_UNAVAILABLE = 3221226093;
     public const long STATUS_VOLUME_DISMOUNTED = 3221226094;
-    public const long STATUS_WX86_longERNAL_ERROR = 3221226095;
+    public const long STATUS_WX86_INTERNAL_ERROR = 3221226095;
     public const long STATUS_WX86_FLOAT_STACK_CHECK = 3221226096;
     public const long STATUS_VALIDATE_CONTINUE = 3221226097;
     public const long STATUS_NO_MATCH = 3221226098;
     public const long STATUS_NO_MORE_MATCHES = 3221226099;
-    public const long STATUS_NOT_A_REPARSE_POlong = 3221226101;
+    public const long STATUS_NOT_A_REPARSE_POINT = 3221226101;
     public const long STATUS_IO_REPARSE_TAG_INVALID = 3221226102;
     public const long STATUS_IO_REPARSE_TAG_MISMATCH = 3221226103;
     public const long STATUS_IO_REPARSE_DATA_INVALID = 3221226104;
     public const long STATUS_IO_REPARSE_TAG_NOT_HANDLED = 3221226105;
-    public const long STATUS_REPARSE_POlong_NOT_RESOLVED = 3221226112;
-    public const long STATUS_DIRECTORY_IS_A_REPARSE_POlong = 3221226113;
+    public const long STATUS_REPARSE_POINT_NOT_RESOLVED = 3221226112;
+    public const long STATUS_DIRECTORY_IS_A_REPARSE_POINT = 3221226113;
     public const long STATUS_RANGE_LIST_CONFLICT = 3221226114;
     public const long STATUS_SOURCE_ELEMENT_EMPTY = 3221226115;
     public const long STATUS_DESTINATION_ELEMENT_FULL = 3221226116;
@@ -867,7 +866,7 @@ namespace System
     public const long STATUS_DEVICE_REMOVED = 3221226166;
     public const long STATUS_JOURNAL_DELETE_IN_PROGRESS = 3221226167;
     public const long STATUS_JOURNAL_NOT_ACTIVE = 3221226168;
-    public const long STATUS_NOlongERFACE = 3221226169;
+    public const long STATUS_NOINTERFACE = 3221226169;
     public const long STATUS_DS_ADMIN_LIMIT_EXCEEDED = 3221226177;
     public const long STATUS_DRIVER_FAILED_SLEEP = 3221226178;
     public const long STATUS_MUTUAL_AUTHENTICATION_FAILED = 3221226179;
@@ -973,7 +972,7 @@ namespace System
     /// 0xC0000368). IsSuccess is true for it and all three severity checks return false.
     /// </summary>
     public const long STATUS_WAIT_FOR_OPLOCK = 871;
-    public const long STATUS_MOUNT_POlong_NOT_RESOLVED = 3221226344;
+    public const long STATUS_MOUNT_POINT_NOT_RESOLVED = 3221226344;
     public const long STATUS_INVALID_DEVICE_OBJECT_PARAMETER = 3221226345;
     public const long STATUS_MCA_OCCURED = 3221226346;
     public const long STATUS_DRIVER_BLOCKED_CRITICAL = 3221226347;
@@ -1144,9 +1143,9 @@ namespace System
     public const long RPC_NT_PROTSEQ_NOT_SUPPORTED = 3221356548;
     public const long RPC_NT_INVALID_RPC_PROTSEQ = 3221356549;
     public const long RPC_NT_INVALID_STRING_UUID = 3221356550;
-    public const long RPC_NT_INVALID_ENDPOlong_FORMAT = 3221356551;
+    public const long RPC_NT_INVALID_ENDPOINT_FORMAT = 3221356551;
     public const long RPC_NT_INVALID_NET_ADDR = 3221356552;
-    public const long RPC_NT_NO_ENDPOlong_FOUND = 3221356553;
+    public const long RPC_NT_NO_ENDPOINT_FOUND = 3221356553;
     public const long RPC_NT_INVALID_TIMEOUT = 3221356554;
     public const long RPC_NT_OBJECT_NOT_FOUND = 3221356555;
     public const long RPC_NT_ALREADY_REGISTERED = 3221356556;
@@ -1158,7 +1157,7 @@ namespace System
     public const long RPC_NT_UNKNOWN_IF = 3221356562;
     public const long RPC_NT_NO_BINDINGS = 3221356563;
     public const long RPC_NT_NO_PROTSEQS = 3221356564;
-    public const long RPC_NT_CANT_CREATE_ENDPOlong = 3221356565;
+    public const long RPC_NT_CANT_CREATE_ENDPOINT = 3221356565;
     public const long RPC_NT_OUT_OF_RESOURCES = 3221356566;
     public const long RPC_NT_SERVER_UNAVAILABLE = 3221356567;
     public const long RPC_NT_SERVER_TOO_BUSY = 3221356568;
@@ -1175,7 +1174,7 @@ namespace System
     public const long RPC_NT_INVALID_NAME_SYNTAX = 3221356581;
     public const long RPC_NT_UNSUPPORTED_NAME_SYNTAX = 3221356582;
     public const long RPC_NT_UUID_NO_ADDRESS = 3221356584;
-    public const long RPC_NT_DUPLICATE_ENDPOlong = 3221356585;
+    public const long RPC_NT_DUPLICATE_ENDPOINT = 3221356585;
     public const long RPC_NT_UNKNOWN_AUTHN_TYPE = 3221356586;
     public const long RPC_NT_MAX_CALLS_TOO_SMALL = 3221356587;
     public const long RPC_NT_STRING_TOO_LONG = 3221356588;
@@ -1194,14 +1193,14 @@ namespace System
     public const long RPC_NT_INVALID_VERS_OPTION = 3221356601;
     public const long RPC_NT_NO_MORE_MEMBERS = 3221356602;
     public const long RPC_NT_NOT_ALL_OBJS_UNEXPORTED = 3221356603;
-    public const long RPC_NT_longERFACE_NOT_FOUND = 3221356604;
+    public const long RPC_NT_INTERFACE_NOT_FOUND = 3221356604;
     public const long RPC_NT_ENTRY_ALREADY_EXISTS = 3221356605;
     public const long RPC_NT_ENTRY_NOT_FOUND = 3221356606;
     public const long RPC_NT_NAME_SERVICE_UNAVAILABLE = 3221356607;
     public const long RPC_NT_INVALID_NAF_ID = 3221356608;
     public const long RPC_NT_CANNOT_SUPPORT = 3221356609;
     public const long RPC_NT_NO_CONTEXT_AVAILABLE = 3221356610;
-    public const long RPC_NT_longERNAL_ERROR = 3221356611;
+    public const long RPC_NT_INTERNAL_ERROR = 3221356611;
     public const long RPC_NT_ZERO_DIVIDE = 3221356612;
     public const long RPC_NT_ADDRESS_ERROR = 3221356613;
     public const long RPC_NT_FP_DIV_ZERO = 3221356614;
@@ -1219,7 +1218,7 @@ namespace System
     public const long RPC_NT_SS_CONTEXT_DAMAGED = 3221422086;
     public const long RPC_NT_SS_HANDLES_MISMATCH = 3221422087;
     public const long RPC_NT_SS_CANNOT_GET_CALL_HANDLE = 3221422088;
-    public const long RPC_NT_NULL_REF_POlongER = 3221422089;
+    public const long RPC_NT_NULL_REF_POINTER = 3221422089;
     public const long RPC_NT_ENUM_VALUE_OUT_OF_RANGE = 3221422090;
     public const long RPC_NT_BYTE_COUNT_TOO_SMALL = 3221422091;
     public const long RPC_NT_BAD_STUB_DATA = 3221422092;
@@ -1232,7 +1231,7 @@ namespace System
     public const long RPC_NT_GROUP_MEMBER_NOT_FOUND = 3221356619;
     public const long EPT_NT_CANT_CREATE = 3221356620;
     public const long RPC_NT_INVALID_OBJECT = 3221356621;
-    public const long RPC_NT_NO_longERFACES = 3221356623;
+    public const long RPC_NT_NO_INTERFACES = 3221356623;
     public const long RPC_NT_CALL_CANCELLED = 3221356624;
     public const long RPC_NT_BINDING_INCOMPLETE = 3221356625;
     public const long RPC_NT_COMM_FAILURE = 3221356626;
@@ -1375,7 +1374,7 @@ namespace System
     public const long STATUS_FLT_NOT_INITIALIZED = 3223060487;
     public const long STATUS_FLT_FILTER_NOT_READY = 3223060488;
     public const long STATUS_FLT_POST_OPERATION_CLEANUP = 3223060489;
-    public const long STATUS_FLT_longERNAL_ERROR = 3223060490;
+    public const long STATUS_FLT_INTERNAL_ERROR = 3223060490;
     public const long STATUS_FLT_DELETING_OBJECT = 3223060491;
     public const long STATUS_FLT_MUST_BE_NONPAGED_POOL = 3223060492;
     public const long STATUS_FLT_DUPLICATE_ENTRY = 3223060493;
@@ -1449,8 +1448,8 @@ namespace System
     public const long STATUS_CLUSTER_LOCAL_NODE_NOT_FOUND = 3222470661;
     public const long STATUS_CLUSTER_NETWORK_EXISTS = 3222470662;
     public const long STATUS_CLUSTER_NETWORK_NOT_FOUND = 3222470663;
-    public const long STATUS_CLUSTER_NETlongERFACE_EXISTS = 3222470664;
-    public const long STATUS_CLUSTER_NETlongERFACE_NOT_FOUND = 3222470665;
+    public const long STATUS_CLUSTER_NETINTERFACE_EXISTS = 3222470664;
+    public const long STATUS_CLUSTER_NETINTERFACE_NOT_FOUND = 3222470665;
     public const long STATUS_CLUSTER_INVALID_REQUEST = 3222470666;
     public const long STATUS_CLUSTER_INVALID_NETWORK_PROVIDER = 3222470667;
     public const long STATUS_CLUSTER_NODE_DOWN = 3222470668;
@@ -1463,7 +1462,7 @@ namespace System
     public const long STATUS_CLUSTER_NODE_PAUSED = 3222470675;
     public const long STATUS_CLUSTER_NODE_NOT_PAUSED = 3222470676;
     public const long STATUS_CLUSTER_NO_SECURITY_CONTEXT = 3222470677;
-    public const long STATUS_CLUSTER_NETWORK_NOT_longERNAL = 3222470678;
+    public const long STATUS_CLUSTER_NETWORK_NOT_INTERNAL = 3222470678;
     public const long STATUS_CLUSTER_POISONED = 3222470679;
     /// <summary>
     /// Facility 25 (FACILITY_TRANSACTION): 3222863873 is 0xC0190001. Severities are mixed within
@@ -1499,7 +1498,7 @@ namespace System
     public const long STATUS_STREAM_MINIVERSION_NOT_FOUND = 3222863906;
     public const long STATUS_STREAM_MINIVERSION_NOT_VALID = 3222863907;
     public const long STATUS_MINIVERSION_INACCESSIBLE_FROM_SPECIFIED_TRANSACTION = 3222863908;
-    public const long STATUS_CANT_OPEN_MINIVERSION_WITH_MODIFY_longENT = 3222863909;
+    public const long STATUS_CANT_OPEN_MINIVERSION_WITH_MODIFY_INTENT = 3222863909;
     public const long STATUS_CANT_CREATE_MORE_STREAM_MINIVERSIONS = 3222863910;
     public const long STATUS_HANDLE_NO_LONGER_VALID = 3222863912;
     public const long STATUS_NO_TXF_METADATA = 2149122089;
@@ -1527,7 +1526,7 @@ namespace System
     public const long STATUS_TRANSACTIONS_NOT_FROZEN = 3222863941;
     public const long STATUS_TRANSACTION_FREEZE_IN_PROGRESS = 3222863942;
     public const long STATUS_NOT_SNAPSHOT_VOLUME = 3222863943;
-    public const long STATUS_NO_SAVEPOlong_WITH_OPEN_FILES = 3222863944;
+    public const long STATUS_NO_SAVEPOINT_WITH_OPEN_FILES = 3222863944;
     public const long STATUS_SPARSE_NOT_ALLOWED_IN_TRANSACTION = 3222863945;
     public const long STATUS_TM_IDENTITY_MISMATCH = 3222863946;
     public const long STATUS_FLOATED_SECTION = 3222863947;
@@ -1546,7 +1545,7 @@ namespace System
     public const long STATUS_TRANSACTION_RECORD_TOO_LONG = 3222863960;
     public const long STATUS_NO_LINK_TRACKING_IN_TRANSACTION = 3222863961;
     public const long STATUS_OPERATION_NOT_SUPPORTED_IN_TRANSACTION = 3222863962;
-    public const long STATUS_TRANSACTION_longEGRITY_VIOLATED = 3222863963;
+    public const long STATUS_TRANSACTION_INTEGRITY_VIOLATED = 3222863963;
     /// <summary>
     /// Facility 26 (FACILITY_COMMONLOG): 3222929409 is 0xC01A0001. STATUS_LOG_NO_RESTART is
     /// informational (0x401A000C).
@@ -1686,7 +1685,7 @@ namespace System
     public const long STATUS_GRAPHICS_INVALID_MONITOR_SOURCE_MODE = 3223192354;
     public const long STATUS_GRAPHICS_NO_RECOMMENDED_FUNCTIONAL_VIDPN = 3223192355;
     public const long STATUS_GRAPHICS_MODE_ID_MUST_BE_UNIQUE = 3223192356;
-    public const long STATUS_GRAPHICS_EMPTY_ADAPTER_MONITOR_MODE_SUPPORT_longERSECTION = 3223192357;
+    public const long STATUS_GRAPHICS_EMPTY_ADAPTER_MONITOR_MODE_SUPPORT_INTERSECTION = 3223192357;
     public const long STATUS_GRAPHICS_VIDEO_PRESENT_TARGETS_LESS_THAN_SOURCES = 3223192358;
     public const long STATUS_GRAPHICS_PATH_NOT_IN_TOPOLOGY = 3223192359;
     public const long STATUS_GRAPHICS_ADAPTER_MUST_HAVE_AT_LEAST_ONE_SOURCE = 3223192360;
@@ -1737,7 +1736,7 @@ namespace System
     public const long STATUS_GRAPHICS_INCOMPATIBLE_PRIVATE_FORMAT = 3223192405;
     public const long STATUS_GRAPHICS_INVALID_MODE_PRUNING_ALGORITHM = 3223192406;
     public const long STATUS_GRAPHICS_INVALID_MONITOR_CAPABILITY_ORIGIN = 3223192407;
-    public const long STATUS_GRAPHICS_INVALID_MONITOR_FREQUENCYRANGE_CONSTRAlong = 3223192408;
+    public const long STATUS_GRAPHICS_INVALID_MONITOR_FREQUENCYRANGE_CONSTRAINT = 3223192408;
     public const long STATUS_GRAPHICS_MAX_NUM_PATHS_REACHED = 3223192409;
     public const long STATUS_GRAPHICS_CANCEL_VIDPN_TOPOLOGY_AUGMENTATION = 3223192410;
     public const long STATUS_GRAPHICS_INVALID_CLIENT_TYPE = 3223192411;
@@ -1762,7 +1761,7 @@ namespace System
     public const long STATUS_GRAPHICS_UAB_NOT_SUPPORTED = 3223192834;
     public const long STATUS_GRAPHICS_OPM_INVALID_ENCRYPTED_PARAMETERS = 3223192835;
     public const long STATUS_GRAPHICS_OPM_NO_PROTECTED_OUTPUTS_EXIST = 3223192837;
-    public const long STATUS_GRAPHICS_OPM_longERNAL_ERROR = 3223192843;
+    public const long STATUS_GRAPHICS_OPM_INTERNAL_ERROR = 3223192843;
     public const long STATUS_GRAPHICS_OPM_INVALID_HANDLE = 3223192844;
     public const long STATUS_GRAPHICS_PVP_INVALID_CERTIFICATE_LENGTH = 3223192846;
     public const long STATUS_GRAPHICS_OPM_SPANNING_MODE_ENABLED = 3223192847;
@@ -1778,7 +1777,7 @@ namespace System
     public const long STATUS_GRAPHICS_OPM_PROTECTED_OUTPUT_NO_LONGER_EXISTS = 3223192858;
     public const long STATUS_GRAPHICS_OPM_PROTECTED_OUTPUT_DOES_NOT_HAVE_COPP_SEMANTICS = 3223192860;
     public const long STATUS_GRAPHICS_OPM_INVALID_INFORMATION_REQUEST = 3223192861;
-    public const long STATUS_GRAPHICS_OPM_DRIVER_longERNAL_ERROR = 3223192862;
+    public const long STATUS_GRAPHICS_OPM_DRIVER_INTERNAL_ERROR = 3223192862;
     public const long STATUS_GRAPHICS_OPM_PROTECTED_OUTPUT_DOES_NOT_HAVE_OPM_SEMANTICS = 3223192863;
     public const long STATUS_GRAPHICS_OPM_SIGNALING_NOT_SUPPORTED = 3223192864;
     public const long STATUS_GRAPHICS_OPM_INVALID_CONFIGURATION_REQUEST = 3223192865;
@@ -1790,7 +1789,7 @@ namespace System
     public const long STATUS_GRAPHICS_DDCCI_INVALID_DATA = 3223192965;
     public const long STATUS_GRAPHICS_DDCCI_MONITOR_RETURNED_INVALID_TIMING_STATUS_BYTE = 3223192966;
     public const long STATUS_GRAPHICS_DDCCI_INVALID_CAPABILITIES_STRING = 3223192967;
-    public const long STATUS_GRAPHICS_MCA_longERNAL_ERROR = 3223192968;
+    public const long STATUS_GRAPHICS_MCA_INTERNAL_ERROR = 3223192968;
     public const long STATUS_GRAPHICS_DDCCI_INVALID_MESSAGE_COMMAND = 3223192969;
     public const long STATUS_GRAPHICS_DDCCI_INVALID_MESSAGE_LENGTH = 3223192970;
     public const long STATUS_GRAPHICS_DDCCI_INVALID_MESSAGE_CHECKSUM = 3223192971;
@@ -1800,10 +1799,10 @@ namespace System
     public const long STATUS_GRAPHICS_NO_DISPLAY_DEVICE_CORRESPONDS_TO_NAME = 3223193057;
     public const long STATUS_GRAPHICS_DISPLAY_DEVICE_NOT_ATTACHED_TO_DESKTOP = 3223193058;
     public const long STATUS_GRAPHICS_MIRRORING_DEVICES_NOT_SUPPORTED = 3223193059;
-    public const long STATUS_GRAPHICS_INVALID_POlongER = 3223193060;
+    public const long STATUS_GRAPHICS_INVALID_POINTER = 3223193060;
     public const long STATUS_GRAPHICS_NO_MONITORS_CORRESPOND_TO_DISPLAY_DEVICE = 3223193061;
     public const long STATUS_GRAPHICS_PARAMETER_ARRAY_TOO_SMALL = 3223193062;
-    public const long STATUS_GRAPHICS_longERNAL_ERROR = 3223193063;
+    public const long STATUS_GRAPHICS_INTERNAL_ERROR = 3223193063;
     public const long STATUS_GRAPHICS_SESSION_TYPE_CHANGE_IN_PROGRESS = 3223193064;
     /// <summary>
     /// Facility 33 (FACILITY_FVE_ERROR_CODE): 3223388160 is 0xC0210000.
@@ -1839,7 +1838,7 @@ namespace System
     public const long STATUS_FVE_AUTH_INVALID_CONFIG = 3223388188;
     public const long STATUS_FVE_DEBUGGER_ENABLED = 3223388189;
     public const long STATUS_FVE_DRY_RUN_FAILED = 3223388190;
-    public const long STATUS_FVE_BAD_METADATA_POlongER = 3223388191;
+    public const long STATUS_FVE_BAD_METADATA_POINTER = 3223388191;
     public const long STATUS_FVE_OLD_METADATA_COPY = 3223388192;
     public const long STATUS_FVE_REBOOT_REQUIRED = 3223388193;
     public const long STATUS_FVE_RAW_ACCESS = 3223388194;
@@ -1874,12 +1873,12 @@ namespace System
     public const long STATUS_FWP_NOTIFICATION_DROPPED = 3223453721;
     public const long STATUS_FWP_TRAFFIC_MISMATCH = 3223453722;
     public const long STATUS_FWP_INCOMPATIBLE_SA_STATE = 3223453723;
-    public const long STATUS_FWP_NULL_POlongER = 3223453724;
+    public const long STATUS_FWP_NULL_POINTER = 3223453724;
     public const long STATUS_FWP_INVALID_ENUMERATOR = 3223453725;
     public const long STATUS_FWP_INVALID_FLAGS = 3223453726;
     public const long STATUS_FWP_INVALID_NET_MASK = 3223453727;
     public const long STATUS_FWP_INVALID_RANGE = 3223453728;
-    public const long STATUS_FWP_INVALID_longERVAL = 3223453729;
+    public const long STATUS_FWP_INVALID_INTERVAL = 3223453729;
     public const long STATUS_FWP_ZERO_LENGTH_ARRAY = 3223453730;
     public const long STATUS_FWP_NULL_DISPLAY_NAME = 3223453731;
     public const long STATUS_FWP_INVALID_ACTION_TYPE = 3223453732;
@@ -1942,7 +1941,7 @@ namespace System
     public const long STATUS_NDIS_INVALID_ADDRESS = 3223519266;
     public const long STATUS_NDIS_INVALID_DEVICE_REQUEST = 3223519248;
     public const long STATUS_NDIS_PAUSED = 3223519274;
-    public const long STATUS_NDIS_longERFACE_NOT_FOUND = 3223519275;
+    public const long STATUS_NDIS_INTERFACE_NOT_FOUND = 3223519275;
     public const long STATUS_NDIS_UNSUPPORTED_REVISION = 3223519276;
     public const long STATUS_NDIS_INVALID_PORT = 3223519277;
     public const long STATUS_NDIS_INVALID_PORT_STATE = 3223519278;
@@ -1962,7 +1961,7 @@ namespace System
     public const long STATUS_IPSEC_WRONG_SA = 3224764419;
     public const long STATUS_IPSEC_REPLAY_CHECK_FAILED = 3224764420;
     public const long STATUS_IPSEC_INVALID_PACKET = 3224764421;
-    public const long STATUS_IPSEC_longEGRITY_CHECK_FAILED = 3224764422;
+    public const long STATUS_IPSEC_INTEGRITY_CHECK_FAILED = 3224764422;
     public const long STATUS_IPSEC_CLEAR_TEXT_DROP = 3224764423;
 
     /// <summary>
@@ -2015,7 +2014,7 @@ namespace System
     /// </summary>
     static public bool IsInformation(long Status)
     {
-        return ((Status >> 30) == 1);
+        return ((Status >> 30) == STATUS_SEVERITY_INFORMATIONAL);
     }
 
     /// <summary>
@@ -2024,7 +2023,7 @@ namespace System
     /// </summary>
     static public bool IsWarning(long Status)
     {
-        return ((Status >> 30) == 2);
+        return ((Status >> 30) == STATUS_SEVERITY_WARNING);
     }
 
     /// <summary>
@@ -2034,7 +2033,7 @@ namespace System
     /// </summary>
     static public bool IsError(long Status)
     {
-        return ((Status >> 30) == 3);
+        return ((Status >> 30) == STATUS_SEVERITY_ERROR);
     }
   }
 
