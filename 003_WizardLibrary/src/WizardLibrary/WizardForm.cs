@@ -48,13 +48,13 @@ namespace WizardLibrary
         private WizardPageCollection wizardPageCollectionValue;
         // Wizard Style
         private WizardFormStyle wizardFormStyleValue = WizardFormStyle.None;
-        // Wizard Progress Irection
+        // Wizard Progress Direction
         private WizardProgressDirection wizardProgressDirection;
         // ImageList
         private System.Windows.Forms.ImageList imageListValue;
         // Cached display rectangle, reset whenever the pages change
         private Rectangle cachedDisplayRect = Rectangle.Empty;
-        // List of TabPages indexed by the order in which they were added to the TabControl
+        // List of WizardPages indexed by the order in which they were added to the form
         private WizardPage[] wizardPages;
         // Number of pages in the wizard
         private int wizardPageCount;
@@ -63,7 +63,7 @@ namespace WizardLibrary
         // When set, UpdateSize does nothing
         private bool suppressSizeUpdate;
         // Set while a page is inserted, so that the control collection does not add it to the page list again
-        private bool isHandleRecreating;
+        private bool insertingPage;
         // Event handler for the wizard
         private EventHandler wizardFinish = null;
         /// <summary>
@@ -94,7 +94,7 @@ namespace WizardLibrary
         // Height mode of the watermark
         private WizardFormWatermarkHeight wizardFormWatermarkHeight;
         // Separator line above the buttons
-        private Panel Note;
+        private Panel separator;
         // Buttons
         private Button prevButton;
         private Button nextButton;
@@ -109,17 +109,17 @@ namespace WizardLibrary
         #region Constructors
 
         public WizardForm()
-            : this("WizardForm", WizardFormStyle.None, (Control)null)
+            : this("WizardForm", WizardFormStyle.None, null)
         {
         }
 
         public WizardForm(string title)
-            : this(title, WizardFormStyle.None, (Control)null)
+            : this(title, WizardFormStyle.None, null)
         {
         }
 
         public WizardForm(string title, WizardFormStyle style)
-            : this(title, style, (Control)null)
+            : this(title, style, null)
         {
         }
 
@@ -284,9 +284,6 @@ namespace WizardLibrary
             {
                 this.wizardPageCollectionValue[index].Visible = true;
 
-                // reset the location and size of the control to reflect the padding fo the wizard
-                int padding = 10;
-
                 // As in PageLocation, the watermark width and the banner height count only while
                 // those controls are visible.
                 this.wizardPageCollectionValue[index].Left = (this.watermark != null && this.watermark.Visible ? this.watermark.Width : 0) + padding;
@@ -305,7 +302,7 @@ namespace WizardLibrary
                     this.nextButton.Text = "&Next >";
 
                 // disable the previous button if nessessary
-                this.prevButton.Enabled = (this.selectedPageIndex == 0) ? false : true;
+                this.prevButton.Enabled = this.selectedPageIndex != 0;
 
                 // notify the page that it is shown
                 this.wizardPageCollectionValue[index].OnShown();
@@ -378,14 +375,14 @@ namespace WizardLibrary
             this.prevButton.Top = this.nextButton.Top;
 
             // Move and resize the seperator line
-            this.Note.Location = new Point((this.watermark.Visible ? this.watermark.Width : 0) + padding, this.cancelButton.Top - 5);
+            this.separator.Location = new Point((this.watermark.Visible ? this.watermark.Width : 0) + padding, this.cancelButton.Top - 5);
             // The separator is one pixel high, 5 pixels above the button row, and spans from the
             // watermark (if shown) to the right margin. With a 150-pixel watermark and a 624-pixel
             // client it starts at x 160 and is 454 pixels wide.
-            this.Note.Size = new Size(this.ClientSize.Width - (this.watermark.Visible ? this.watermark.Width : 0) - padding * 2, 1);
+            this.separator.Size = new Size(this.ClientSize.Width - (this.watermark.Visible ? this.watermark.Width : 0) - padding * 2, 1);
 
             // Align the help button to the left of the separator
-            this.helpButton.Left = this.Note.Left;
+            this.helpButton.Left = this.separator.Left;
 
             // Notify the pages to resize their contents
             Point pageLocation = this.PageLocation;
@@ -726,9 +723,6 @@ namespace WizardLibrary
             get
             {
 
-                // set the unvaried padding (DON'T CHANGE)
-                int padding = 10;
-
                 // Calculate the y
                 int y = 0;
 
@@ -747,8 +741,7 @@ namespace WizardLibrary
                 if (this.watermark.Visible == true)
                 {
                     // the padding area is all around us
-                    Size clientSize = this.ClientSize;
-                    x = clientSize.Width - padding * 2 - this.watermark.Width;
+                    x = this.ClientSize.Width - padding * 2 - this.watermark.Width;
                 }
                 else
                     x = this.ClientSize.Width - padding * 2;
@@ -771,9 +764,9 @@ namespace WizardLibrary
         {
             get
             {
-                // This uses the class-level padding of 10, the same value PageSize declares
-                // locally, so location and size agree. With the 75-pixel banner a page starts at
-                // (10, 85); with the 150-pixel watermark it starts at (160, 10).
+                // This uses the class-level padding of 10, as PageSize does, so location and size
+                // agree. With the 75-pixel banner a page starts at (10, 85); with the 150-pixel
+                // watermark it starts at (160, 10).
                 return new Point()
                 {
                     X = this.watermark.Visible ? this.watermark.Width + padding : padding,
@@ -1143,10 +1136,10 @@ namespace WizardLibrary
         }
 
         // Set while a page is inserted through the page collection
-        private bool IsHandleRecreating
+        private bool InsertingPage
         {
-            get { return this.isHandleRecreating; }
-            set { this.isHandleRecreating = value; }
+            get { return this.insertingPage; }
+            set { this.insertingPage = value; }
         }
 
         [
@@ -1434,9 +1427,7 @@ namespace WizardLibrary
             CancelEventArgs cancelArgs = new CancelEventArgs(false);
             if (this.CancelButtonClicked != null)
                 this.CancelButtonClicked(this, cancelArgs);
-            bool cancel = cancelArgs.Cancel;
-
-            e.Cancel = cancel;
+            e.Cancel = cancelArgs.Cancel;
             // The result stays OK only when Finish set it and the close goes ahead; Cancel,
             // Escape, the close box and a vetoed close all give Cancel.
             this.DialogResult = !e.Cancel && this.DialogResult == DialogResult.OK ? DialogResult.OK : DialogResult.Cancel;
@@ -1531,9 +1522,9 @@ namespace WizardLibrary
             this.helpButton.Click += new EventHandler(this.onHelpButtonClicked);
 
             // separator line
-            this.Note = new Panel();
-            this.Note.Name = "note";
-            this.Note.BorderStyle = BorderStyle.FixedSingle;
+            this.separator = new Panel();
+            this.separator.Name = "note";
+            this.separator.BorderStyle = BorderStyle.FixedSingle;
 
             // form
             this.AutoScaleDimensions = new SizeF(6f, 13f);
@@ -1543,7 +1534,7 @@ namespace WizardLibrary
             this.Controls.Add(this.nextButton);
             this.Controls.Add(this.cancelButton);
             this.Controls.Add(this.helpButton);
-            this.Controls.Add(this.Note);
+            this.Controls.Add(this.separator);
             this.FormBorderStyle = FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
@@ -1589,9 +1580,9 @@ namespace WizardLibrary
                 {
                     // Add the page to our list of pages
                     page = (WizardPage)value;
-                    // WizardPageCollection.Insert sets IsHandleRecreating after it has already put
+                    // WizardPageCollection.Insert sets InsertingPage after it has already put
                     // the page at its index, and skipping here avoids a second entry at the end.
-                    if (!owner.IsHandleRecreating)
+                    if (!owner.InsertingPage)
                     {
                         // Both branches append at the end; AppendPage only adds a returned index.
                         if (owner.IsHandleCreated)
@@ -2024,12 +2015,12 @@ namespace WizardLibrary
                     // The flag tells ControlCollection.Add that the page is already in the list.
                     // The finally block resets it even when Add throws; if it stayed set, every
                     // later add would skip the page list.
-                    owner.IsHandleRecreating = true;
+                    owner.InsertingPage = true;
                     owner.Controls.Add(wizardPage);
                 }
                 finally
                 {
-                    owner.IsHandleRecreating = false;
+                    owner.InsertingPage = false;
                 }
 
                 // Moves the page control to position index within owner.Controls.
