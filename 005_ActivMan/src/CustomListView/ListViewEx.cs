@@ -22,8 +22,8 @@ namespace CustomListView {
 		public bool HideComboAfterSelChange { set { hideComboAfterSelChange = value; } }
 		
 		internal class NativeMethods {
-			public const int ItemMessageCode = 4152;
-			public const int DefaultValue = 0;
+			public const int LVM_GETSUBITEMRECT = 4152;
+			public const int LVIR_BOUNDS = 0;
 			[DllImport("user32.dll", EntryPoint = "SendMessage", SetLastError = true)]
 			public static extern int SendMessage(IntPtr hWnd, int msg, int wParam, ref CellBounds lParam);
 		}

@@ -41,9 +41,7 @@ namespace System.Windows
                 // A value of -1 is INVALID_HANDLE_VALUE, which CreateFile returns on failure.
                 if (Device.ToInt32() == -1)
                 {
-                    int lasterror = Marshal.GetLastWin32Error();
-                    Win32Exception exception = new Win32Exception(lasterror);
-                    throw exception;
+                    throw new Win32Exception(Marshal.GetLastWin32Error());
                 }
 
                 Win32.MOUNTMGR_MOUNT_POINT input = new Win32.MOUNTMGR_MOUNT_POINT();
@@ -73,7 +71,7 @@ namespace System.Windows
                     // Each character is written as two bytes: the character's low byte, then a
                     // zero byte.
                     Marshal.WriteByte(new IntPtr(inputptr.ToInt64() + input.DeviceNameOffset + (i * 2)), (byte)volume[i]);
-                    Marshal.WriteByte(new IntPtr(inputptr.ToInt64() + input.DeviceNameOffset + (i * 2) + 1), (byte)0x0);
+                    Marshal.WriteByte(new IntPtr(inputptr.ToInt64() + input.DeviceNameOffset + (i * 2) + 1), 0);
                 }
                 int retval = 0;
                 if (Win32.DeviceIoControl(Device, (uint)Win32.IOCTL_MOUNTMGR_QUERY_POINTS, inputptr, inputsize, outputptr, outputsize, ref retval, IntPtr.Zero) > 0)
@@ -185,7 +183,7 @@ namespace System.Windows
             // can be resolved through "X:\".
             Win32.DefineDosDevice(Win32.DefineDosDeviceFlags.DDD_RAW_TARGET_PATH, driveLetter, volume);
             StringBuilder volumeGuid = new StringBuilder(512, 512);
-            bool s2 = Win32.GetVolumeNameForVolumeMountPoint(driveLetter + "\\", volumeGuid, (uint)512);
+            bool s2 = Win32.GetVolumeNameForVolumeMountPoint(driveLetter + "\\", volumeGuid, 512);
             if (!s2)
             {
                 lasterror = Marshal.GetLastWin32Error();
@@ -260,12 +258,10 @@ namespace System.Windows
             // offered.
             for (int i = 3; i < 26; i++)
             {
+                string driveletter = Convert.ToString((char)(65 + i)) + ":";
+                if (currentletters.IndexOf(driveletter) == -1)
                 {
-                    string driveletter = Convert.ToString((char)(65 + i)) + ":";
-                    if (currentletters.IndexOf(driveletter) == -1)
-                    {
-                        returnletters.Add(driveletter);
-                    }
+                    returnletters.Add(driveletter);
                 }
             }
             return returnletters.ToArray();
@@ -282,7 +278,7 @@ namespace System.Windows
             IntPtr buffer = Marshal.AllocHGlobal(512);
             IntPtr lpDeviceName = Marshal.StringToHGlobalAuto(driveLetter);
             // If the query fails, the result is an empty string.
-            if (Win32.QueryDosDevice(lpDeviceName, buffer, (uint)512) > 0)
+            if (Win32.QueryDosDevice(lpDeviceName, buffer, 512) > 0)
             {
                 target = Marshal.PtrToStringAuto(buffer);
             }
