@@ -183,20 +183,20 @@ namespace System.Windows
             // can be resolved through "X:\".
             Win32.DefineDosDevice(Win32.DefineDosDeviceFlags.DDD_RAW_TARGET_PATH, driveLetter, volume);
             StringBuilder volumeGuid = new StringBuilder(512, 512);
-            bool s2 = Win32.GetVolumeNameForVolumeMountPoint(driveLetter + "\\", volumeGuid, 512);
-            if (!s2)
+            bool gotVolumeGuid = Win32.GetVolumeNameForVolumeMountPoint(driveLetter + "\\", volumeGuid, 512);
+            if (!gotVolumeGuid)
             {
                 lasterror = Marshal.GetLastWin32Error();
             }
             // The temporary mapping is removed before SetVolumeMountPoint assigns the letter.
             Win32.DefineDosDevice(Win32.DefineDosDeviceFlags.DDD_RAW_TARGET_PATH | Win32.DefineDosDeviceFlags.DDD_REMOVE_DEFINITION, driveLetter, volume);
-            if (!s2)
+            if (!gotVolumeGuid)
             {
                 // If the GUID lookup failed, the letter's definition and any mount point are
                 // removed. The error from that lookup is what gets returned.
                 VolumeManager.RemoveMountPoint(driveLetter, true);
             }
-            if (s2)
+            if (gotVolumeGuid)
             {
                 if (Win32.SetVolumeMountPoint(driveLetter + "\\", volumeGuid.ToString()))
                 {
