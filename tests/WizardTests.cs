@@ -125,6 +125,37 @@ public class WizardTests
         Assert.True(property.ShouldSerializeValue(page));
     }
 
+    class PageEditor : WizardPageCollectionEditor
+    {
+        public object Commit(object editValue, object[] value) { return SetItems(editValue, value); }
+    }
+
+    class FormContext : System.ComponentModel.ITypeDescriptorContext
+    {
+        public object Instance { get; set; }
+        public System.ComponentModel.IContainer Container { get { return null; } }
+        public System.ComponentModel.PropertyDescriptor PropertyDescriptor { get { return null; } }
+        public bool OnComponentChanging() { return true; }
+        public void OnComponentChanged() { }
+        public object GetService(Type serviceType) { return null; }
+    }
+
+    [Fact]
+    public void ThePageCollectionEditorCommitsPagesWithVisualStyleBackColor()
+    {
+        WizardForm form = new WizardForm("Designed", WizardFormStyle.None);
+        WizardPage first = new WizardPage(), second = new WizardPage();
+        second.UseVisualStyleBackColor = false;
+        PageEditor editor = new PageEditor();
+        FormContext context = new FormContext { Instance = form };
+        editor.EditValue(context, context, form.WizardPages);
+
+        editor.Commit(form.WizardPages, new object[] { first, second });
+        Assert.Equal(new[] { first, second }, form.WizardPages.Cast<WizardPage>());
+        Assert.True(second.UseVisualStyleBackColor);
+        form.Dispose();
+    }
+
     [Fact]
     public void AWizardPageCannotBeNestedInAPage()
     {

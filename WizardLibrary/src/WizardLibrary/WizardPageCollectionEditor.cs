@@ -40,7 +40,7 @@ namespace WizardLibrary
                 WizardPage page = o as WizardPage;
                 if(page != null)
                 {
-                    PropertyDescriptor descriptor = TypeDescriptor.GetProperties(page)[null];
+                    PropertyDescriptor descriptor = TypeDescriptor.GetProperties(page)["UseVisualStyleBackColor"];
                     if(descriptor != null)
                     {
                         // Only a writable, browsable bool property is forced to true; any other
